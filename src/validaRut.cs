@@ -46,6 +46,10 @@ namespace validarut
         }
         public static void Main(string[] args)
         {
+            foreach (string arg in args)
+            {
+                Console.WriteLine(arg + ": " + validar(arg));
+            }
         }
     }
 }
