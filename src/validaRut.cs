@@ -15,8 +15,8 @@ namespace validarut
                 int factor = 2;
                 int sum = 0;
                 int remainder;
-                int expected = 100;
-                string checkDigit = null;
+                int expected;
+                string checkDigit;
                 // The last character is the check digit; an empty string makes Substring throw,
                 // which the catch turns into false.
                 checkDigit = RUT.Substring(RUT.Length-1,1);
